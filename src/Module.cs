@@ -566,31 +566,32 @@ internal partial class Module
 
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
-	public static unsafe extern int CryptDestroyHash(uint p0);
+	public static unsafe partial int CryptDestroyHash(uint p0);
 
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
-	public static unsafe extern int CryptDeriveKey(uint p0, uint p1, uint p2, uint p3, uint* p4);
+	public static unsafe partial int CryptDeriveKey(uint p0, uint p1, uint p2, uint p3, uint* p4);
 
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
-	public static unsafe extern int CryptHashData(uint p0, byte* p1, uint p2, uint p3);
+	public static unsafe partial int CryptHashData(uint p0, byte* p1, uint p2, uint p3);
 
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
+	[System.Runtime.InteropServices.DllImport("msvcrt", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	public static unsafe extern uint strlen(sbyte* p0);
 
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
-	public static unsafe extern int CryptCreateHash(uint p0, uint p1, uint p2, uint p3, uint* p4);
+	public static unsafe partial int CryptCreateHash(uint p0, uint p1, uint p2, uint p3, uint* p4);
 
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
-	public static unsafe extern int CryptReleaseContext(uint p0, uint p1);
+	public static unsafe partial int CryptReleaseContext(uint p0, uint p1);
 
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
-	public static unsafe extern int CryptDestroyKey(uint p0);
+	public static unsafe partial int CryptDestroyKey(uint p0);
 
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
@@ -598,11 +599,11 @@ internal partial class Module
 
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
-	public static unsafe extern int CryptEncrypt(uint p0, uint p1, int p2, uint p3, byte* p4, uint* p5, uint p6);
+	public static unsafe partial int CryptEncrypt(uint p0, uint p1, int p2, uint p3, byte* p4, uint* p5, uint p6);
 
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
-	public static unsafe extern int CryptAcquireContextA(uint* p0, sbyte* p1, sbyte* p2, uint p3, uint p4);
+	public static unsafe partial int CryptAcquireContextA(uint* p0, sbyte* p1, sbyte* p2, uint p3, uint p4);
 
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
@@ -1159,6 +1160,32 @@ internal partial class Module
 	}
 
 	/// <summary>
+	/// Encrypts len bytes into pEncBytes with an RC4 key derived from the MD5 hash of the password;
+	/// RC4 keeps the length, so pEncBytes needs len bytes and *lenEncBytes comes back as len.
+	/// </summary>
+	public static unsafe void EncryptBytes(sbyte* pPwd, sbyte* pBytes, int len, sbyte* pEncBytes, int* lenEncBytes)
+	{
+		uint hProv;
+		uint hHash;
+		uint hKey;
+		uint dataLen = (uint)len;
+		// 1 is PROV_RSA_FULL; 0xF0000000 is CRYPT_VERIFYCONTEXT, so no key container is needed.
+		CryptAcquireContextA(&hProv, null, null, 1u, 0xF0000000u);
+		// 0x8003 is CALG_MD5.
+		CryptCreateHash(hProv, 0x8003u, 0u, 0u, &hHash);
+		CryptHashData(hHash, (byte*)pPwd, strlen(pPwd), 0u);
+		// 0x6801 is CALG_RC4.
+		CryptDeriveKey(hProv, 0x6801u, hHash, 0u, &hKey);
+		System.Buffer.MemoryCopy(pBytes, pEncBytes, len, len);
+		// The bytes are encrypted in place as the final block.
+		CryptEncrypt(hKey, 0u, 1, 0u, (byte*)pEncBytes, &dataLen, (uint)len);
+		*lenEncBytes = (int)dataLen;
+		CryptDestroyKey(hKey);
+		CryptDestroyHash(hHash);
+		CryptReleaseContext(hProv, 0u);
+	}
+
+	/// <summary>
 	/// Encrypts the text up to but not including its terminator, so the terminator is never part of
 	/// the encrypted bytes.
 	/// </summary>
@@ -1198,4 +1225,9 @@ internal partial class Module
 		token = cursor + 1;
 		return token;
 	}
+}
+
+// The file time that SyvatoFSRMCfg_GetFileTime and SyvatoFSRMCfg_SetFileTime take.
+internal struct SyvatoFileTime
+{
 }
