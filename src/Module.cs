@@ -2,31 +2,31 @@ internal partial class Module
 {
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
-	public static unsafe extern byte* _mbschr(byte* p0, uint p1);
+	public static unsafe partial byte* _mbschr(byte* p0, uint p1);
 
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
-	public static unsafe extern byte* _mbsnbcat(byte* p0, byte* p1, uint p2);
+	public static unsafe partial byte* _mbsnbcat(byte* p0, byte* p1, uint p2);
 
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
-	public static unsafe extern byte* _mbsnbcpy(byte* p0, byte* p1, uint p2);
+	public static unsafe partial byte* _mbsnbcpy(byte* p0, byte* p1, uint p2);
 
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
-	public static unsafe extern byte* _mbsrchr(byte* p0, uint p1);
+	public static unsafe partial byte* _mbsrchr(byte* p0, uint p1);
 
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
-	public static unsafe extern byte* _mbsstr(byte* p0, byte* p1);
+	public static unsafe partial byte* _mbsstr(byte* p0, byte* p1);
 
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
-	public static unsafe extern int _mbscmp(byte* p0, byte* p1);
+	public static unsafe partial int _mbscmp(byte* p0, byte* p1);
 
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
-	public static unsafe extern int _mbsnbcmp(byte* p0, byte* p1, uint p2);
+	public static unsafe partial int _mbsnbcmp(byte* p0, byte* p1, uint p2);
 
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
@@ -534,6 +534,7 @@ internal partial class Module
 
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
+	[System.Runtime.InteropServices.DllImport("msvcrt", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	public static unsafe extern int toupper(int p0);
 
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
@@ -542,6 +543,7 @@ internal partial class Module
 
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
+	[System.Runtime.InteropServices.DllImport("msvcrt", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	public static unsafe extern int isdigit(int p0);
 
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
@@ -1213,13 +1215,13 @@ internal partial class Module
 		cursor = line + (int)length - 1;
 		while (*cursor != delim)
 		{
-			cursor = cursor - 1;
-			// The scan stops before the first character, so a delim that only occurs at the start
-			// of the line is not found and the result is null.
+			// The scan stops once the first character has been checked, so a delim at the start
+			// of the line is found and a line without one gives null.
 			if (cursor == line)
 			{
 				return token;
 			}
+			cursor = cursor - 1;
 		}
 		// The token points into line; it is not a copy and is only valid while line is.
 		token = cursor + 1;
