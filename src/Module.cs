@@ -30,19 +30,19 @@ internal partial class Module
 
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
-	public static unsafe extern void _com_issue_error(int p0);
+	public static unsafe partial void _com_issue_error(int p0);
 
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
-	public static unsafe extern int InterlockedIncrement(int* p0);
+	public static unsafe partial int InterlockedIncrement(int* p0);
 
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
-	public static unsafe extern int VariantCopy(tagVARIANT* p0, tagVARIANT* p1);
+	public static unsafe partial int VariantCopy(tagVARIANT* p0, tagVARIANT* p1);
 
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
-	public static unsafe extern void VariantInit(tagVARIANT* p0);
+	public static unsafe partial void VariantInit(tagVARIANT* p0);
 
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[System.Security.SuppressUnmanagedCodeSecurity()]
@@ -774,10 +774,9 @@ internal partial class Module
 	[System.Runtime.CompilerServices.SpecialName]
 	public static unsafe _bstr_t* CopyBstr(_bstr_t* target, _bstr_t* source)
 	{
-		// The first four bytes of a _bstr_t hold its data pointer as a 32-bit value, which ties
-		// this code to a 32-bit process.
-		int data = *(int*)source;
-		*(int*)target = data;
+		// The first bytes of a _bstr_t hold its data pointer, as wide as a pointer of the process.
+		nint data = *(nint*)source;
+		*(nint*)target = data;
 		// A null data pointer means an empty string with no counter to increment.
 		if (data != 0)
 		{
@@ -794,10 +793,10 @@ internal partial class Module
 	/// </summary>
 	public static unsafe void AddRefBstr(_bstr_t* source)
 	{
-		uint data = (uint)*(int*)source;
-		if (data != 0u)
+		nint data = *(nint*)source;
+		if (data != 0)
 		{
-			InterlockedIncrement((int*)(data + 8u));
+			InterlockedIncrement((int*)(data + 8));
 		}
 	}
 
@@ -808,10 +807,7 @@ internal partial class Module
 	public static unsafe uint AddRefBstrData(_bstr_t.Data_t* source)
 	{
 		_bstr_t.Data_t* refCount = (_bstr_t.Data_t*)((byte*)source + 8);
-		InterlockedIncrement((int*)refCount);
-		// The count is read again after the increment, so under contention it may already include
-		// other threads' changes.
-		return (uint)*(int*)refCount;
+		return (uint)InterlockedIncrement((int*)refCount);
 	}
 
 	[System.Runtime.CompilerServices.SpecialName]
