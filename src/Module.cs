@@ -980,8 +980,9 @@ internal partial class Module
 	}
 
 	/// <summary>
-	/// Each pair of hex characters becomes one byte; an odd trailing character is dropped, so len 5
-	/// gives 2 bytes. Characters are not checked, so non-hex input gives meaningless bytes.
+	/// Each pair of hex characters becomes one byte, then a terminator, so pBytes needs len/2+1 bytes;
+	/// an odd trailing character is dropped, so len 5 gives 2 bytes. Characters are not checked, so
+	/// non-hex input gives meaningless bytes.
 	/// </summary>
 	public static unsafe int ConvertHexStrToBytes(sbyte* pHexStr, int len, sbyte* pBytes)
 	{
@@ -1019,8 +1020,8 @@ internal partial class Module
 			while (index < byteCount);
 		}
 
-		*pHexStr = 0;
-		// The count of bytes written; pBytes is not terminated.
+		*(pBytes + byteCount) = 0;
+		// The count of bytes written, not counting the terminator.
 		return byteCount;
 	}
 

@@ -38,10 +38,11 @@ public class ConversionTests
 	[Fact]
 	public unsafe void ConvertHexStrToBytesReadsLowerCaseAndDropsAnOddLastDigit()
 	{
-		byte[] bytes = new byte[3];
+		byte[] bytes = new byte[] { 1, 1, 1 };
 		fixed (byte* hex = Text.Bytes("3fa0b"), p = bytes)
 		{
 			Assert.Equal(2, Module.ConvertHexStrToBytes((sbyte*)hex, 5, (sbyte*)p));
+			Assert.Equal("3fa0b", Text.Read((sbyte*)hex));
 		}
 		Assert.Equal(new byte[] { 0x3F, 0xA0, 0 }, bytes);
 	}
