@@ -21,7 +21,8 @@ internal static class Example
 			for (int index = 0; index < count; index++)
 			{
 				sbyte* token = Module.GetRightMostToken(pFields[index], (sbyte)'\\');
-				System.Console.WriteLine(token == null ? new string(pFields[index]) : new string(pFields[index]) + " -> " + new string(token));
+				string field = new string(pFields[index]);
+				System.Console.WriteLine(token == null ? field : field + " -> " + new string(token));
 			}
 		}
 		System.Console.WriteLine(System.Text.Encoding.ASCII.GetString(hex, 0, length * 2));
