@@ -771,7 +771,6 @@ internal partial class Module
 	/// Copies the handle of a _bstr_t and bumps the shared reference count, so both handles own one
 	/// reference each and the data must be released once per handle.
 	/// </summary>
-	[System.Runtime.CompilerServices.SpecialName]
 	public static unsafe _bstr_t* CopyBstr(_bstr_t* target, _bstr_t* source)
 	{
 		// The first bytes of a _bstr_t hold its data pointer, as wide as a pointer of the process.
@@ -810,7 +809,6 @@ internal partial class Module
 		return (uint)InterlockedIncrement((int*)refCount);
 	}
 
-	[System.Runtime.CompilerServices.SpecialName]
 	public static unsafe _variant_t* CopyVariant(_variant_t* target, _variant_t* varSrc)
 	{
 		// VariantCopy clears its destination first, so the target must be initialised to empty
