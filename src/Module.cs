@@ -805,8 +805,8 @@ internal partial class Module
 	/// </summary>
 	public static unsafe uint AddRefBstrData(_bstr_t.Data_t* source)
 	{
-		_bstr_t.Data_t* refCount = (_bstr_t.Data_t*)((byte*)source + 8);
-		return (uint)InterlockedIncrement((int*)refCount);
+		int* refCount = (int*)((byte*)source + 8);
+		return (uint)InterlockedIncrement(refCount);
 	}
 
 	public static unsafe _variant_t* CopyVariant(_variant_t* target, _variant_t* varSrc)
@@ -839,16 +839,14 @@ internal partial class Module
 	{
 		if (0 < len)
 		{
+			sbyte* srcPtr = src;
 			sbyte* dstPtr = dst;
-			uint remaining;
-			// Holding the distance between the buffers lets one advancing pointer address both
-			// source and destination; src and dst may be the same buffer for an in-place
-			// upper-casing.
-			sbyte* srcOffset = src - (nint)dst;
-			remaining = (uint)len;
+			// src and dst may be the same buffer for an in-place upper-casing.
+			uint remaining = (uint)len;
 			do
 			{
-				*dstPtr = (sbyte)toupper(*(srcOffset + (nint)dstPtr));
+				*dstPtr = (sbyte)toupper(*srcPtr);
+				srcPtr = srcPtr + 1;
 				dstPtr = dstPtr + 1;
 				remaining = remaining - 1u;
 			}
@@ -1207,7 +1205,7 @@ internal partial class Module
 		}
 		// The scan starts at the last character, so a line ending in delim gives a pointer to its
 		// terminator, an empty token.
-		cursor = line + (int)length - 1;
+		cursor = line + length - 1;
 		while (*cursor != delim)
 		{
 			// The scan stops once the first character has been checked, so a delim at the start
